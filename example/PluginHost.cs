@@ -23,7 +23,7 @@ namespace ExampleHost
     }
 
     /// <summary>A module built from a system file.</summary>
-    public sealed record Module(CatalogEntry Item, Process Process);
+    public sealed record BuiltModule(CatalogEntry Item, Process Process);
 
     /// <summary>A system file that cannot be loaded; the message names the fault.</summary>
     public sealed class SystemFileException : Exception
@@ -112,20 +112,20 @@ namespace ExampleHost
         public Type KindOf(KindName name) => Kinds.SingleOrDefault(kind => name.Equals(StaticName(kind)));
 
         /// <summary>Whether a module's slot connector names the connector item of its module metadata.</summary>
-        public static bool Fits(Module module) =>
+        public static bool Fits(BuiltModule module) =>
             module.Process.Connectors.Any(connector => connector.ConnectorType == (XName)StaticName(module.Item.Module.ConnectorItem));
 
         /// <summary>Runs a catalog item's Build through the host's builder.</summary>
-        public static Module Build(CatalogEntry item)
+        public static BuiltModule Build(CatalogEntry item)
         {
             var builder = new CatalogItemBuilder();
             ((dynamic)Activator.CreateInstance(item.ItemType)).Build(builder);
-            return new Module(item, builder.Root);
+            return new BuiltModule(item, builder.Root);
         }
 
         /// <summary>Loads a system file: checks its namespace versions, then builds each module and sets the symbols its attributes name.</summary>
         /// <exception cref="SystemFileException">The file cannot be read or holds a fault.</exception>
-        public IReadOnlyList<Module> LoadSystem(string path)
+        public IReadOnlyList<BuiltModule> LoadSystem(string path)
         {
             XDocument document;
             try
@@ -137,7 +137,7 @@ namespace ExampleHost
                 throw new SystemFileException($"cannot read the system file: {exception.Message}");
             }
 
-            var modules = new List<Module>();
+            var modules = new List<BuiltModule>();
             foreach (XElement element in document.Root.Elements())
             {
                 if (element.Name == "Namespace")
@@ -146,7 +146,7 @@ namespace ExampleHost
                     continue;
                 }
 
-                Module module = Build(Catalog.GetValueOrDefault(element.Name) ?? throw new SystemFileException($"unknown module element {element.Name}"));
+                BuiltModule module = Build(Catalog.GetValueOrDefault(element.Name) ?? throw new SystemFileException($"unknown module element {element.Name}"));
                 foreach (XAttribute attribute in element.Attributes().Where(attribute => !attribute.IsNamespaceDeclaration))
                 {
                     DynamicPropertySymbol symbol = Symbols.GetValueOrDefault(element.Name.NamespaceName)?.GetValueOrDefault(attribute.Name.LocalName)

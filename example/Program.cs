@@ -29,7 +29,7 @@ namespace ExampleHost
                 return 0;
             }
 
-            IReadOnlyList<Module> modules;
+            IReadOnlyList<BuiltModule> modules;
             try
             {
                 modules = host.LoadSystem(args[0]);
@@ -40,7 +40,7 @@ namespace ExampleHost
                 return 1;
             }
 
-            foreach (Module module in modules)
+            foreach (BuiltModule module in modules)
             {
                 Process process = module.Process;
                 Type kind = host.KindOf(process.Kind);
