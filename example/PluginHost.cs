@@ -100,7 +100,7 @@ namespace ExampleHost
         });
 
         /// <summary>Opens a pack://application:,,,/Assembly;component/path resource of the plug-in, or gives null.</summary>
-        public Stream OpenPackResource(string packUri)
+        private Stream OpenPackResource(string packUri)
         {
             string component = $"pack://application:,,,/{Plugin.GetName().Name};component/";
             return packUri.StartsWith(component, StringComparison.Ordinal)
