@@ -26,21 +26,21 @@ namespace NationalInstruments.TorviFen.SystemDesigner.SystemModel
 
         public void Build(ICatalogItemBuilder builder)
         {
-            IModuleHighLevelHelper source_module_helper = builder.GetHighLevelHelper<IModuleHighLevelHelper>();
+            IModuleHighLevelHelper highLevelHelper = builder.GetHighLevelHelper<IModuleHighLevelHelper>();
             // The model string matches Name's local name. Changing only one of them leaves the two
             // identities out of step.
-            IProcess source_module = source_module_helper.CreateRoot(RFSignalAnalyzerKind.Name, LocalizedStrings.PXIRFSignalAnalyzer, "JalmeTec5601",
-                                                                     null, 1);
-            builder.SetValue<IEnumerable<string>>(source_module, SoftFrontPanelSymbols.SupportedSoftFrontPanels,
+            IProcess process = highLevelHelper.CreateRoot(RFSignalAnalyzerKind.Name, LocalizedStrings.PXIRFSignalAnalyzer, "JalmeTec5601",
+                                                          null, 1);
+            builder.SetValue<IEnumerable<string>>(process, SoftFrontPanelSymbols.SupportedSoftFrontPanels,
                              new[] { "NationalInstruments.InstrumentFramework.RFSigAn" });
-            builder.SetValue(source_module, DiscoverySymbols.SupportedResetModes,
+            builder.SetValue(process, DiscoverySymbols.SupportedResetModes,
                              1);
-            builder.SetValue(source_module, DiscoverySymbols.SupportedSelfTestModes,
+            builder.SetValue(process, DiscoverySymbols.SupportedSelfTestModes,
                              1);
-            builder.SetValue(source_module, DiscoverySymbols.SupportsSelfCalibration, false);
+            builder.SetValue(process, DiscoverySymbols.SupportsSelfCalibration, false);
             // Braced XName form: the namespace and local name together identify the connector
             // type.
-            source_module_helper.AddModuleConnector(source_module, new SlotConnectorInfo("PXIe", "{http://www.ni.com/Pxi.Framework.LabVIEW.Extensions/SystemModel}PxiePeripheralConnector"));
+            highLevelHelper.AddModuleConnector(process, new SlotConnectorInfo("PXIe", "{http://www.ni.com/Pxi.Framework.LabVIEW.Extensions/SystemModel}PxiePeripheralConnector"));
         }
     }
 }

@@ -26,20 +26,20 @@ namespace NationalInstruments.TorviFen.SystemDesigner.SystemModel
 
         public void Build(ICatalogItemBuilder builder)
         {
-            IModuleHighLevelHelper source_module_helper = builder.GetHighLevelHelper<IModuleHighLevelHelper>();
+            IModuleHighLevelHelper highLevelHelper = builder.GetHighLevelHelper<IModuleHighLevelHelper>();
             // The model string repeats Name's local name. Everything else in this method matches
             // the other entries.
-            IProcess source_module = source_module_helper.CreateRoot(RFSignalAnalyzerKind.Name, LocalizedStrings.PXIRFSignalAnalyzer, "JalmeTec5606",
-                                                                     null, 1);
-            builder.SetValue<IEnumerable<string>>(source_module, SoftFrontPanelSymbols.SupportedSoftFrontPanels,
+            IProcess process = highLevelHelper.CreateRoot(RFSignalAnalyzerKind.Name, LocalizedStrings.PXIRFSignalAnalyzer, "JalmeTec5606",
+                                                          null, 1);
+            builder.SetValue<IEnumerable<string>>(process, SoftFrontPanelSymbols.SupportedSoftFrontPanels,
                              new[] { "NationalInstruments.InstrumentFramework.RFSigAn" });
-            builder.SetValue(source_module, DiscoverySymbols.SupportedResetModes,
+            builder.SetValue(process, DiscoverySymbols.SupportedResetModes,
                              1);
-            builder.SetValue(source_module, DiscoverySymbols.SupportedSelfTestModes,
+            builder.SetValue(process, DiscoverySymbols.SupportedSelfTestModes,
                              1);
-            builder.SetValue(source_module, DiscoverySymbols.SupportsSelfCalibration, false);
+            builder.SetValue(process, DiscoverySymbols.SupportsSelfCalibration, false);
             // Braced XName: the namespace and local name together name the connector type.
-            source_module_helper.AddModuleConnector(source_module, new SlotConnectorInfo("PXIe", "{http://www.ni.com/Pxi.Framework.LabVIEW.Extensions/SystemModel}PxiePeripheralConnector"));
+            highLevelHelper.AddModuleConnector(process, new SlotConnectorInfo("PXIe", "{http://www.ni.com/Pxi.Framework.LabVIEW.Extensions/SystemModel}PxiePeripheralConnector"));
         }
     }
 }
