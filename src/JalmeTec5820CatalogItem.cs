@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using System.Xml.Linq;
 using NationalInstruments;
 using NationalInstruments.Pxi.SystemModel;
@@ -31,7 +30,7 @@ namespace NationalInstruments.TorviFen.SystemDesigner.SystemModel
             // analyzer entries.
             IProcess process = highLevelHelper.CreateRoot(RFSignalAnalyzerKind.Name, LocalizedStrings.PXIRFSignalAnalyzer, "JalmeTec5820",
                                                           null, 1);
-            builder.SetValue<IEnumerable<string>>(process, SoftFrontPanelSymbols.SupportedSoftFrontPanels,
+            builder.SetValue(process, SoftFrontPanelSymbols.SupportedSoftFrontPanels,
                              new[] { "NationalInstruments.InstrumentFramework.RFSigAn" });
             builder.SetValue(process, DiscoverySymbols.SupportedResetModes,
                              1);
