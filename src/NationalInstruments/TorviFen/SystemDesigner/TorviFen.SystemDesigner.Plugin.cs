@@ -21,8 +21,7 @@ public class LocalizedStrings {
                 // The base name must equal the default namespace plus the .resx file name. If the
                 // resource is moved or renamed, every GetString call below fails at runtime
                 // instead of at compile time.
-                global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("NationalInstruments.TorviFen.SystemDesigner.LocalizedStrings", typeof(LocalizedStrings).Assembly);
-                resourceMan = temp;
+                resourceMan = new global::System.Resources.ResourceManager("NationalInstruments.TorviFen.SystemDesigner.LocalizedStrings", typeof(LocalizedStrings).Assembly);
             }
             return resourceMan;
         }
@@ -466,7 +465,7 @@ public sealed class TorviFenSymbols : NationalInstruments.SourceModel.SymbolsExp
     /// All symbols below share this namespace. It is the same URI that ExportSymbolsAttribute
     /// declares on the class, and the two must match for the exported symbols to resolve.
     /// </summary>
-    private static readonly global::System.Xml.Linq.XNamespace XmlNamespace = ((global::System.Xml.Linq.XNamespace)(("http://www.ni.com/TorviFen.SystemDesigner/SystemModel")));
+    private static readonly global::System.Xml.Linq.XNamespace XmlNamespace = "http://www.ni.com/TorviFen.SystemDesigner/SystemModel";
 
     /// <summary>
     /// The local name "IsDebugSessionSupported" plus XmlNamespace is the persisted identity of this
