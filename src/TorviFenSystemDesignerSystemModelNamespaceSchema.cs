@@ -7,11 +7,7 @@ namespace NationalInstruments.TorviFen.SystemDesigner.SystemModel
     using System.Reflection;
     using Foundation;
 
-    /// <summary>
-    /// The version in this attribute repeats CurrentVersion; both must change together or the
-    /// registered schema and the parsed one will disagree.
-    /// </summary>
-    [ParsableNamespaceSchema(ParsableNamespaceName, "5.1.0f0")]
+    [ParsableNamespaceSchema(ParsableNamespaceName, CurrentVersion)]
     [PreserveAttribute(AllMembers = true)]
     [PartCreationPolicy(CreationPolicy.Shared)]
     public sealed class TorviFenSystemDesignerSystemModelNamespaceSchema : NamespaceSchema

@@ -397,7 +397,7 @@ namespace NationalInstruments.TorviFen.SystemDesigner.SystemDiagram
 {
 [global::Foundation.PreserveAttribute(AllMembers=true)]
 [global::System.ComponentModel.Composition.PartCreationPolicyAttribute(global::System.ComponentModel.Composition.CreationPolicy.Shared)]
-[NationalInstruments.SourceModel.Persistence.ParsableNamespaceSchemaAttribute("http://www.ni.com/TorviFen.SystemDesigner/SystemDiagram", "5.1.0f0")]
+[NationalInstruments.SourceModel.Persistence.ParsableNamespaceSchemaAttribute(ParsableNamespaceName, CurrentVersion)]
 public sealed class TorviFenSystemDesignerSystemDiagramNamespaceSchema : NationalInstruments.SourceModel.Persistence.NamespaceSchema {
     
     public const string ParsableNamespaceName = "http://www.ni.com/TorviFen.SystemDesigner/SystemDiagram";
@@ -411,9 +411,7 @@ public sealed class TorviFenSystemDesignerSystemDiagramNamespaceSchema : Nationa
     /// </summary>
     public TorviFenSystemDesignerSystemDiagramNamespaceSchema() : 
             base(global::System.Reflection.Assembly.GetExecutingAssembly()) {
-        // Version comes from CurrentVersion, which must stay equal to the version string in the
-        // ParsableNamespaceSchemaAttribute above. The attribute can't reference a private const
-        // set at runtime, so the two literals are kept in step by hand.
+        // Version comes from CurrentVersion, the same const that the attribute above registers.
         this.Version = global::NationalInstruments.DynamicProperties.VersionExtensions.Parse(CurrentVersion);
         // OldestCompatibleVersion is parsed from the same CurrentVersion string as Version, so
         // this schema accepts only files written at exactly "5.1.0f0" as compatible. When
